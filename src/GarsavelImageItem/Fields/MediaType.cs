@@ -1,0 +1,11 @@
+namespace Days.GarsavelImageItem
+{
+	public enum MediaType
+	{
+		MediaNULL,
+		MediaVideo,
+		MediaStill,
+        MediaAudio,
+
+	}
+}
