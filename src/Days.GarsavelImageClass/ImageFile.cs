@@ -1,3 +1,4 @@
+using Days.GarsavelCore;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -7,9 +8,43 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Timers;
 using System.Windows;
+using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 namespace Days.GarsavelImageItem
 {
+    public class ImageFile : TagClass
+    {
+        public static MediaApplicationSettings MediaApplicationSettings = new MediaApplicationSettings();
+
+        private string path;
+        private ReaderWriterLockSlim lockObject = new ReaderWriterLockSlim();
+
+        public Guid? Guid { get; } = System.Guid.NewGuid();
+        public GarsavelMedia media;
+
+        public BitmapSource NormalBitamp { get; set; }
+
+        public ImageFile(string path)
+        {
+            this.path = path;
+        }
+
+        public BitmapSource GetBitmapThumbnail()
+        {
+            return NormalBitamp;
+        }
+
+        public ReaderWriterLockSlim GetLockObject()
+        {
+            return lockObject;
+        }
+
+        public string GetAsset()
+        {
+            return path;
+        }
+    }
+
     public class TagClassList : ObservableCollection<TagClass>
     {
         private object lockobj = new object();

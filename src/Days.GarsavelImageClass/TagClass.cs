@@ -1,0 +1,7 @@
+namespace Days.GarsavelImageItem
+{
+    public class TagClass
+    {
+        public ulong TagID { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using Days.GarsavelImageItem;
+using System.Collections.Generic;
+
+namespace EdiusHubCli.ProjectAccess
+{
+    public class PhotoList : List<ImageFile>
+    {
+    }
+}
