@@ -205,6 +205,7 @@ namespace Days.GarsavelImageItem
         public async void AddList(List<ImageFile> list, bool bClear = true)
         {
             await Task.Delay(300);
+            if (disposed) return;
 
             if (bClear == true)
             {
@@ -345,16 +346,16 @@ namespace Days.GarsavelImageItem
                         ThumbnailEvent.WaitOne();
                     }
 
-                    if (collection != null)
-                    {
-                        collection.Dispose();
-                    }
-
                     if (source != null)
                     {
                         source.Cancel();
                         source.Dispose();
                         source = null;
+                    }
+
+                    if (collection != null)
+                    {
+                        collection.Dispose();
                     }
 
                     if (ThumbnailEvent != null)
