@@ -1,5 +1,3 @@
-// File ImageItemClass_v6.cs
-
 #region Using directives
 
 
